@@ -34,11 +34,10 @@ namespace Brimerel.MIP.Reader.Luminoskan.Domain
             {
                 if (15.4m <= this.CurrentSession.PlateLayout.DefaultPlateTemplate.PhysicalSizeZ)
                 {
-                    var info = new PreExecutionInformation(PreExecutionInformationType.Warning)
+                    infos.Add(new PreExecutionInformation(PreExecutionInformationType.Warning)
                     {
                         Message = AscentBase_Domain.RulesInfoLightShieldConfirmation,
-                    };
-                    infos.Add(info);
+                    });
                 }
 
                 return true;
